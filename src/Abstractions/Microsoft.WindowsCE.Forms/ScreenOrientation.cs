@@ -1,0 +1,10 @@
+namespace Microsoft.WindowsCE.Forms
+{
+	public enum ScreenOrientation
+	{
+		Angle0,
+		Angle90,
+		Angle180,
+		Angle270
+	}
+}

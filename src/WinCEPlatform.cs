@@ -1,0 +1,9 @@
+namespace Microsoft.WindowsCE.Forms
+{
+	public enum WinCEPlatform
+	{
+		WindowsCEGeneric,
+		PocketPC,
+		Smartphone
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace VeldeDex.Forms
+{
+	public interface IInputPanelPeer
+	{
+		bool Enabled { get; set; }
+		
+		event EventHandler EnabledChanged;
+	}
+}

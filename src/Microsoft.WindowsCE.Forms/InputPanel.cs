@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace Microsoft.WindowsCE.Forms
 {
@@ -180,8 +179,6 @@ namespace Microsoft.WindowsCE.Forms
 		{
 			get
 			{
-				if (this == null)
-					throw new NullReferenceException();
 				return peer.Enabled;
 			}
 			set { peer.Enabled = value; }
